@@ -926,6 +926,8 @@ namespace KeiDo
 			{
 				foreach (DataRow drValue in stcParam.dtIn.Rows)
 				{
+					//報告済みの進捗は表示されるまで書き換えない
+					stcPro				=	new structBGProgress();
 					stcParam.strInput = drValue["FileName"].ToString();
 					if (!Int64.TryParse(drValue["AllFrame"].ToString(), out stcParam.iAllFrame))
 					{
@@ -937,7 +939,6 @@ namespace KeiDo
 						stcPro.output = stcParam.strInput + "エラー" + Environment.NewLine +  strCom;
 						stcPro.iError		=	2;
 						worker.ReportProgress(0, stcPro);
-						stcPro.iError		=	0;
 						continue;
 					}
 					if (iRes == 63)
@@ -945,7 +946,6 @@ namespace KeiDo
 						stcPro.output 		=	"変換処理を中断しました";
 						stcPro.iError		=	2;
 						worker.ReportProgress(0 , stcPro);
-						stcPro.iError		=	0;
 						return	0;
 					}
 					stcPro.output 		=	"変換処理が終了しました";

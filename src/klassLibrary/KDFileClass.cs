@@ -126,8 +126,8 @@ namespace KeiDo.Library
                 + " -y "
                 + strFrames
                 + " -r " + strFrame
-                + " -f image2  -s " + strSize + " "
-                + strOutFolderName;
+                + " -f image2  -s " + strSize + " \""
+                + strOutFolderName + "\"";
             
             process.Start();
             process.StandardError.ReadToEnd();
@@ -363,7 +363,7 @@ namespace KeiDo.Library
             //Aレートの指定
             if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strARate.Replace(".", ""), @"\d+"))
             {
-                strErrMessage = stcParam.strFrame;
+                strErrMessage = stcParam.strARate;
                 return false;
             }
             double dARate = 0;
@@ -515,6 +515,8 @@ namespace KeiDo.Library
                 stcParam.str12Pass = "-pass 2 -passlogfile passFile";
                 
                 iRetrun = FFMpegExe(stcParam, worker, bDebug, ref strErrMessage);
+                //次のファイルは再び1回目から
+                stcParam.str12Pass = "-pass 1 -passlogfile passFile";
 
                 //終了したら作成された2パス用のファイルの消去
                 passFiles = System.IO.Directory.GetFiles(Application.StartupPath, "passFile*");
@@ -606,6 +608,10 @@ namespace KeiDo.Library
                 }
                 stc.output = process.StandardError.ReadLine();
 
+                if (stc.output == null)
+                {
+                    break;
+                }
                 
                 if (stc.output.IndexOf("frame=") != -1 )
                 {
@@ -654,7 +660,9 @@ namespace KeiDo.Library
                         worker.ReportProgress(iProgress);
                     }
                 }
-                
+                //報告済みの行は表示されるまで書き換えない
+                stc = new structBGProgress();
+                stc.bDebug = bDebug;
             }
             while (!process.HasExited);
             
