@@ -88,12 +88,12 @@ namespace KeiDo.Tests
 
         protected static T Get<T>(object obj, string strName)
         {
-            return (T)obj.GetType().GetField(strName, Any).GetValue(obj);
-        }
-
-        protected static void Set(object obj, string strName, object value)
-        {
-            obj.GetType().GetField(strName, Any).SetValue(obj, value);
+            Type type = obj.GetType();
+            while (type.GetField(strName, Any) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(strName, Any).GetValue(obj);
         }
 
         protected static object Call(object obj, string strName, params object[] args)

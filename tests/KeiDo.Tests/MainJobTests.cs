@@ -41,6 +41,24 @@ namespace KeiDo.Tests
         }
 
         [Fact]
+        public void Open_AddsSeveralFilesAtOnce()
+        {
+            var form = Start();
+            string strSecond = Path.Combine(NewFolder("open"), "KD Second.avi");
+            File.Copy(Sample, strSecond);
+            var dialog = Get<OpenFileDialog>(form, "openFileDialogKD");
+
+            Dialogs(() => Click(form, "OpenToolStripMenuItem"), f =>
+            {
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = "\"" + Sample + "\" \"" + strSecond + "\"";
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            });
+
+            Assert.Equal(new[] { Sample, strSecond },
+                ((DataTable)Grid(form).DataSource).Rows.Cast<DataRow>().Select(r => r["FileName"].ToString()));
+        }
+
+        [Fact]
         public void Preview_MakesFramesASecondAndFollowsTheBar()
         {
             var form = Start();
