@@ -32,6 +32,34 @@ namespace KeiDo.Tests
         }
 
         [Fact]
+        public void Version_ShowsTheErrorWhenFFmpegCannotRun()
+        {
+            var form = Start();
+            string strExe = Path.Combine(strStartup, "ffmpeg.exe");
+            File.Move(strExe, strExe + ".bak");
+            File.WriteAllText(strExe, "");
+            string[] strLabels = null;
+            try
+            {
+                Dialogs(() => Click(form, "VersionToolStripMenuItem"), dialog =>
+                {
+                    strLabels = dialog.Controls.OfType<Label>().Select(l => l.Text).ToArray();
+                    dialog.Close();
+                });
+            }
+            finally
+            {
+                File.Delete(strExe);
+                File.Move(strExe + ".bak", strExe);
+            }
+
+            //ラベルにはバージョンではなくエラーの文面
+            Assert.DoesNotContain("SVN-", strLabels[2]);
+            Assert.NotEqual("ffmpeg.exe", strLabels[2]);
+            Assert.NotEqual("", strLabels[2]);
+        }
+
+        [Fact]
         public void ReadMe_NeedsTheFileBesideTheProgram()
         {
             var form = Start();

@@ -51,7 +51,7 @@ namespace KeiDo.Tests
             }
             Assert.Contains("00:00:01 2 1 160x120", Log(form));
             Assert.Contains("サムネイルを作成しました", Log(form));
-            Assert.Equal(FormWindowState.Normal, form.WindowState);
+            WaitFor(() => form.WindowState == FormWindowState.Normal);
         }
 
         [Fact]
