@@ -155,9 +155,10 @@ namespace KeiDo.Stub
 
         static void AddKbps(List<string> lItems, string strBits)
         {
-            if (Kbps(strBits) != "N/A")
+            string strKbps = Kbps(strBits);
+            if (strKbps != "N/A")
             {
-                lItems.Add(Kbps(strBits));
+                lItems.Add(strKbps);
             }
         }
 

@@ -125,6 +125,24 @@ namespace KeiDo.Tests
             Call(form, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
         }
 
+        protected static DataGridView Grid(Form form)
+        {
+            return Get<DataGridView>(form, "dataGridViewInput");
+        }
+
+        /// <summary>出力フォルダを設定し、行を選んで変換し、終了のメッセージを返す</summary>
+        protected static string Convert(Form form, string strOut)
+        {
+            var worker = Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorkerKD");
+            Get<TextBox>(form, "textBoxOut").Text = strOut;
+            Grid(form).Rows[0].Selected = true;
+            return string.Join("|", Dialogs(() =>
+            {
+                Get<Button>(form, "buttonChange").PerformClick();
+                WaitFor(() => !worker.IsBusy && Get<Button>(form, "buttonChange").Text == "変換");
+            }));
+        }
+
         /// <summary>条件が満たされるまでメッセージを処理する</summary>
         protected static void WaitFor(Func<bool> cond)
         {

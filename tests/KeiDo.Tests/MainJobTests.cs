@@ -11,11 +11,6 @@ namespace KeiDo.Tests
     /// </summary>
     public class MainJobTests : KDTestHelper
     {
-        static DataGridView Grid(Form form)
-        {
-            return Get<DataGridView>(form, "dataGridViewInput");
-        }
-
         [Fact]
         public void DragDrop_AddsEachVideoOnceAndLogsTheRest()
         {
@@ -78,19 +73,6 @@ namespace KeiDo.Tests
             Assert.NotSame(imageFirst, picture.Image);
             Assert.Equal("00:00:02", Get<ToolTip>(form, "toolTipKD").GetToolTip(trackBar));
             Assert.DoesNotContain("エラー", Log(form));
-        }
-
-        /// <summary>出力フォルダを設定し、行を選んで変換し、終了のメッセージを返す</summary>
-        static string Convert(Form form, string strOut)
-        {
-            var worker = Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorkerKD");
-            Get<TextBox>(form, "textBoxOut").Text = strOut;
-            Grid(form).Rows[0].Selected = true;
-            return string.Join("|", Dialogs(() =>
-            {
-                Get<Button>(form, "buttonChange").PerformClick();
-                WaitFor(() => !worker.IsBusy && Get<Button>(form, "buttonChange").Text == "変換");
-            }));
         }
 
         [Fact]

@@ -56,14 +56,8 @@ namespace KeiDo.Tests
             Assert.Equal(strOut, Get<TextBox>(form, "textBoxOut").Text);
 
             //日付の設定があれば出力ファイル名に日付と時刻を付ける
-            var worker = Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorkerKD");
             Drop(form, Sample);
-            Get<DataGridView>(form, "dataGridViewInput").Rows[0].Selected = true;
-            Dialogs(() =>
-            {
-                Get<Button>(form, "buttonChange").PerformClick();
-                WaitFor(() => !worker.IsBusy && Get<Button>(form, "buttonChange").Text == "変換");
-            });
+            Convert(form, strOut);
             Assert.Matches(@"^KD Sample_\d{8}-\d{6}\.mp4$", Path.GetFileName(Directory.GetFiles(strOut).Single()));
         }
 

@@ -39,7 +39,7 @@ namespace KeiDo.Tests
             var form = Start();
             string strDir = NewFolder("thumbs");
             Drop(form, Sample);
-            Get<DataGridView>(form, "dataGridViewInput").Rows[0].Selected = true;
+            Grid(form).Rows[0].Selected = true;
             Click(form, "DebugToolStripMenuItem");
 
             Assert.Equal(Sample, Thumbnail(form, strDir));
