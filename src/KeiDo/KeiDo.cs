@@ -1043,6 +1043,7 @@ namespace KeiDo
 					dtGrid			=	(DataTable)dataGridViewInput.DataSource;
 					if (dtGrid != null)
 					{
+						dataGridViewInput.ClearSelection();
 						dtGrid.Rows.Clear();
 						ClearDGV(false);
 					}
@@ -1310,6 +1311,7 @@ namespace KeiDo
 
 			if(dtGrid!=null)
 			{
+				dataGridViewInput.ClearSelection();
 				dtGrid.Rows.Clear();
 			}
 

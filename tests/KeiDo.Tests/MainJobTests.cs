@@ -82,12 +82,15 @@ namespace KeiDo.Tests
             string strOut = NewFolder("convert");
             var lPercent = new System.Collections.Generic.List<int>();
             Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorkerKD").ProgressChanged += (s, e) => lPercent.Add(e.ProgressPercentage);
-            Drop(form, Sample);
+            string strSecond = Path.Combine(NewFolder("convert2"), "KD Second.avi");
+            File.Copy(Sample, strSecond);
+            Drop(form, Sample, strSecond);
+            Grid(form).SelectAll();
 
             Assert.Equal("変換処理が終了しました", Convert(form, strOut));
 
-            FileInfo info = new FileInfo(Path.Combine(strOut, "KD Sample.mp4"));
-            Assert.True(info.Exists && info.Length > 0);
+            Assert.True(new FileInfo(Path.Combine(strOut, "KD Sample.mp4")).Length > 0);
+            Assert.True(new FileInfo(Path.Combine(strOut, "KD Second.mp4")).Length > 0);
             Assert.Contains("変換処理が終了しました" + System.Environment.NewLine + "パラメータ：-y -i \"" + Sample + "\" -f mp4", Log(form));
             Assert.Contains(100, lPercent);
             Assert.Equal(0, Grid(form).Rows.Count);
@@ -158,8 +161,10 @@ namespace KeiDo.Tests
         public void Clear_EmptiesTheListAndThePreview()
         {
             var form = Start();
-            Drop(form, Sample);
-            Grid(form).Rows[0].Selected = true;
+            string strSecond = Path.Combine(NewFolder("clear"), "KD Second.avi");
+            File.Copy(Sample, strSecond);
+            Drop(form, Sample, strSecond);
+            Grid(form).SelectAll();
 
             Click(form, "ClearToolStripMenuItem");
 
