@@ -64,6 +64,14 @@ namespace KeiDo.Tests
             }
         }
 
+        /// <summary>サンプルを新しい作業フォルダに「KD Second.avi」としてコピーする</summary>
+        protected static string SecondSample(string strName)
+        {
+            string strFile = Path.Combine(NewFolder(strName), "KD Second.avi");
+            File.Copy(Sample, strFile);
+            return strFile;
+        }
+
         /// <summary>空の作業フォルダを作る</summary>
         protected static string NewFolder(string strName)
         {

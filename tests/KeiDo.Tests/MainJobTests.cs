@@ -39,8 +39,7 @@ namespace KeiDo.Tests
         public void Open_AddsSeveralFilesAtOnce()
         {
             var form = Start();
-            string strSecond = Path.Combine(NewFolder("open"), "KD Second.avi");
-            File.Copy(Sample, strSecond);
+            string strSecond = SecondSample("open");
             var dialog = Get<OpenFileDialog>(form, "openFileDialogKD");
 
             Dialogs(() => Click(form, "OpenToolStripMenuItem"), f =>
@@ -82,8 +81,7 @@ namespace KeiDo.Tests
             string strOut = NewFolder("convert");
             var lPercent = new System.Collections.Generic.List<int>();
             Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorkerKD").ProgressChanged += (s, e) => lPercent.Add(e.ProgressPercentage);
-            string strSecond = Path.Combine(NewFolder("convert2"), "KD Second.avi");
-            File.Copy(Sample, strSecond);
+            string strSecond = SecondSample("convert2");
             Drop(form, Sample, strSecond);
             Grid(form).SelectAll();
 
@@ -101,8 +99,7 @@ namespace KeiDo.Tests
         {
             var form = Start();
             string strOut = NewFolder("twopass");
-            string strSecond = Path.Combine(NewFolder("second"), "KD Second.avi");
-            File.Copy(Sample, strSecond);
+            string strSecond = SecondSample("second");
             Drop(form, Sample, strSecond);
             Get<CheckBox>(form, "checkBoxPass").Checked = true;
 
@@ -161,8 +158,7 @@ namespace KeiDo.Tests
         public void Clear_EmptiesTheListAndThePreview()
         {
             var form = Start();
-            string strSecond = Path.Combine(NewFolder("clear"), "KD Second.avi");
-            File.Copy(Sample, strSecond);
+            string strSecond = SecondSample("clear");
             Drop(form, Sample, strSecond);
             Grid(form).SelectAll();
 
