@@ -939,6 +939,11 @@ namespace KeiDo
 						stcPro.output = stcParam.strInput + "エラー" + Environment.NewLine +  strCom;
 						stcPro.iError		=	2;
 						worker.ReportProgress(0, stcPro);
+						//変換での失敗ならパラメータは変換済み
+						if (iRes == 49)
+						{
+							bNew			=	false;
+						}
 						continue;
 					}
 					if (iRes == 63)

@@ -133,6 +133,13 @@ namespace KeiDo.Library
             process.StandardError.ReadToEnd();
             
             process.WaitForExit();
+            //失敗した場合
+            if (process.ExitCode != 0)
+            {
+                iError = 49;
+            }
+            //不要になったリソースを解放
+            process.Close();
             return iError;
         }
 
@@ -196,7 +203,11 @@ namespace KeiDo.Library
             TimeSpan ts = new TimeSpan(sTime.Ticks - rootTime.Ticks);
             
             //トータルフレーム数
-            double dFrame = double.Parse(stcParam.strFrame);
+            double dFrame;
+            if (!double.TryParse(stcParam.strFrame, out dFrame))
+            {
+                return iError;
+            }
             double dAllFrame = dFrame*ts.TotalSeconds;
             dAllFrame = ToHalfAdjust(dAllFrame,0);
             stcParam.strAllFrame = dAllFrame.ToString();
@@ -314,7 +325,7 @@ namespace KeiDo.Library
             }
             else
             {
-                if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strSize, @"\d+x\d+"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strSize, @"^\d+x\d+$"))
                 {
                     strErrMessage = stcParam.strSize;
                     return false;
@@ -330,7 +341,7 @@ namespace KeiDo.Library
 
 
             //ビットレートの指定
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strBitRate, @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strBitRate, @"^\d+$"))
             {
                 strErrMessage = stcParam.strBitRate;
                 return false;
@@ -345,7 +356,7 @@ namespace KeiDo.Library
             }
 
             //フレームの入力
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strFrame.Replace(".",""), @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strFrame.Replace(".",""), @"^\d+$"))
             {
                 strErrMessage = stcParam.strFrame;
                 return false;
@@ -361,7 +372,7 @@ namespace KeiDo.Library
 
 
             //Aレートの指定
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strARate.Replace(".", ""), @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strARate.Replace(".", ""), @"^\d+$"))
             {
                 strErrMessage = stcParam.strARate;
                 return false;
@@ -372,7 +383,7 @@ namespace KeiDo.Library
             stcParam.strARate = " -ar " + dARate.ToString();
 
             //Akbpsの指定
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strABitRate, @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strABitRate, @"^\d+$"))
             {
                 strErrMessage = stcParam.strABitRate;
                 return false;
@@ -380,7 +391,7 @@ namespace KeiDo.Library
             stcParam.strABitRate =" -ab " +  stcParam.strABitRate + "k";
 
             //Ave
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strAVolume, @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strAVolume, @"^\d+$"))
             {
                 strErrMessage = stcParam.strAVolume;
                 return false;
@@ -407,7 +418,7 @@ namespace KeiDo.Library
             }
             
             //Apts
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strAShift, @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strAShift, @"^\d+$"))
             {
                 stcParam.strAShift = "";
             }
@@ -417,7 +428,7 @@ namespace KeiDo.Library
             }
 
             //GOP
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strGop, @"\d+"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(stcParam.strGop, @"^\d+$"))
             {
                 stcParam.strGop = "";
             }
@@ -506,8 +517,8 @@ namespace KeiDo.Library
 
                 iRetrun = FFMpegExe(stcParam, worker, bDebug, ref strErrMessage);
 
-                //2pass変換をしなかった場合
-                if (stcParam.str12Pass == "")
+                //2pass変換をしなかった場合、1回目が失敗した場合
+                if (stcParam.str12Pass == "" || iRetrun != 0)
                 {
                     return iRetrun;
                 }
@@ -616,7 +627,11 @@ namespace KeiDo.Library
                 if (stc.output.IndexOf("frame=") != -1 )
                 {
                     iLoc = stc.output.IndexOf("fps=");
-                    strFrame = stc.output.Substring(stc.output.IndexOf("frame="), iLoc);
+                    if (iLoc == -1)
+                    {
+                        iLoc = stc.output.Length;
+                    }
+                    strFrame = stc.output.Substring(stc.output.IndexOf("frame="), iLoc - stc.output.IndexOf("frame="));
                     strFrame = strFrame.Replace("frame=","");
                     strFrame = strFrame.Trim();
 
@@ -679,6 +694,12 @@ namespace KeiDo.Library
             }
             //プロセスが終了するまで待機
             process.WaitForExit();
+            //失敗した場合
+            if (process.ExitCode != 0)
+            {
+                strErrMessage = "変換できませんでした（終了コード：" + process.ExitCode + "）";
+                iRetrun = 49;
+            }
             //不要になったリソースを解放
             process.Close();
 

@@ -101,6 +101,13 @@ namespace KeiDo.Library
                         LStr.Add(node.InnerText);
                     }
                 }
+
+                //指定タグがない場合
+                if (LStr.Count == 0)
+                {
+                    strErrMessage = "XMLファイルに" + strTagName + "がありません";
+                    return 17;
+                }
             }
             catch (Exception exError)
             {
@@ -126,7 +133,7 @@ namespace KeiDo.Library
                 xmlDoc.XmlResolver = null;
                 xmlDoc.Load(strFileName);
             }
-            catch (XmlException exError)
+            catch (Exception exError)
             {
                 strErrMessage = exError.Message;
                 return 3;

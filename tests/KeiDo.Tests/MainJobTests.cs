@@ -132,6 +132,15 @@ namespace KeiDo.Tests
             Assert.Equal("変換処理が終了しました", Convert(form, Get<TextBox>(form, "textBoxOut").Text));
             Assert.Contains(Sample + "エラー" + System.Environment.NewLine + "640*480", Log(form));
             Assert.Empty(Directory.GetFiles(Get<TextBox>(form, "textBoxOut").Text));
+
+            //ffmpeg.exeが失敗したファイル（出力先に同名のフォルダ）はエラーとし、次のファイルは変換する
+            string strOut = Get<TextBox>(form, "textBoxOut").Text;
+            Directory.CreateDirectory(Path.Combine(strOut, "KD Sample.mp4"));
+            Get<TextBox>(form, "textBoxSize").Text = "640x480";
+            Drop(form, Sample, SecondSample("checks2"));
+            Convert(form, strOut);
+            Assert.Contains(Sample + "エラー" + System.Environment.NewLine + "変換できませんでした（終了コード：1）", Log(form));
+            Assert.True(new FileInfo(Path.Combine(strOut, "KD Second.mp4")).Length > 0);
         }
 
         [Fact]

@@ -33,8 +33,15 @@ namespace KeiDo.Tests
         }
 
         [Fact]
-        public void Start_WithoutFFmpegShowsErrorAndCloses()
+        public void Start_WithoutFFmpegOrSizesShowsErrorAndCloses()
         {
+            //KD.xmlにsizeがひとつもない
+            string strXml = Path.Combine(strStartup, "KD.xml");
+            File.WriteAllLines(strXml, File.ReadAllLines(strXml).Where(s => !s.Contains("<size>")));
+            global::KeiDo.KeiDo formXml = null;
+            Assert.Equal("XMLファイルにsizeがありません", Dialogs(() => formXml = Start()).Single());
+            Assert.True(formXml.IsDisposed || !formXml.Visible);
+
             string strExe = Path.Combine(strStartup, "ffmpeg.exe");
             File.Move(strExe, strExe + ".bak");
             try

@@ -12,7 +12,7 @@ namespace KeiDo.Tests
     public class ThumbnailTests : KDTestHelper
     {
         /// <summary>サムネイルダイアログに値を入れて作成を押す</summary>
-        static string Thumbnail(Form form, string strFolder, string strFile = null)
+        static string Thumbnail(Form form, string strFolder, string strFile = null, string strSize = "160x120")
         {
             string strShown = null;
             Dialogs(() => Click(form, "ThumbsToolStripMenuItem"), dialog =>
@@ -26,7 +26,7 @@ namespace KeiDo.Tests
                 Get<TextBox>(dialog, "textBoxStart").Text = "00:00:01";
                 Get<TextBox>(dialog, "textBoxFrames").Text = "2";
                 Get<TextBox>(dialog, "textBoxFrame").Text = "1";
-                Get<TextBox>(dialog, "textBoxSize").Text = "160x120";
+                Get<TextBox>(dialog, "textBoxSize").Text = strSize;
                 Get<Button>(dialog, "buttonCreate").PerformClick();
                 Get<Button>(dialog, "buttonClose").PerformClick();
             });
@@ -65,6 +65,11 @@ namespace KeiDo.Tests
 
             Thumbnail(form, Path.Combine(strDir, "missing"), Sample);
             Assert.Contains("サムネイル：出力フォルダが見つかりません", Log(form));
+
+            //ffmpeg.exeが失敗したら作成したとは書かない
+            Thumbnail(form, strDir, Sample, "160 120");
+            Assert.Contains("変換できませんでした", Log(form));
+            Assert.DoesNotContain("サムネイルを作成しました", Log(form));
             Assert.Empty(Directory.GetFileSystemEntries(strDir));
         }
     }
