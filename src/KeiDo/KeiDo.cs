@@ -72,6 +72,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError , "エラー" , MessageBoxButtons.OK , MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 				trackBarSize_Scroll(sender, e);
 
@@ -80,6 +81,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 				trackBarBitrate_Scroll(sender, e);
 
@@ -88,6 +90,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 				trackBarFrame_Scroll(sender, e);
 
@@ -96,6 +99,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 				trackBarASample_Scroll(sender, e);
 
@@ -104,6 +108,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 				trackBarABitrate_Scroll(sender, e);
 
@@ -120,6 +125,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError , "エラー" , MessageBoxButtons.OK , MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 				if (!ValueSet(LdictValue, "default"))
 				{
@@ -132,6 +138,7 @@ namespace KeiDo
 				{
 					MessageBox.Show(strError , "エラー" , MessageBoxButtons.OK , MessageBoxIcon.Error);
 					Close();
+					return;
 				}
 
 				OptionSetFunc(LdictValue);
@@ -149,6 +156,7 @@ namespace KeiDo
 			{
 				MessageBox.Show("初期設定エラー" + Environment.NewLine + err.Message , "エラー" , MessageBoxButtons.OK , MessageBoxIcon.Error);
 				Close();
+				return;
 			}
 			
 			kdError.LogWriteFunc("起動しました");
@@ -447,10 +455,18 @@ namespace KeiDo
 			}
 
 			MemoryStream     ms = new MemoryStream(bData);
+			System.Drawing.Image	imgOld	=	this.pictureBoxVideo.Image;
 			try
 			{
-				this.pictureBoxVideo.Image = System.Drawing.Image.FromStream(ms);
-				this.pictureBoxVideo.Image = new System.Drawing.Bitmap(this.pictureBoxVideo.Image); 
+				using (System.Drawing.Image imgStream = System.Drawing.Image.FromStream(ms))
+				{
+					this.pictureBoxVideo.Image = new System.Drawing.Bitmap(imgStream);
+				}
+				//前の画像を解放する
+				if (imgOld != null)
+				{
+					imgOld.Dispose();
+				}
 
 				labelPreview.Visible	=	false;
 			}
@@ -520,6 +536,11 @@ namespace KeiDo
 			strThumbFile	=	strFileName;
 
 			iRes		=	kdFile.InputFileToImg(strFileName , "" ,"00:00:00" ,"11" ,"1" ,"640x480");
+			//作成できなかった場合は次回も作り直す
+			if (iRes != 0)
+			{
+				strThumbFile	=	"";
+			}
 
 			return iRes;
 		}
