@@ -46,12 +46,12 @@ namespace KeiDo.Library
 
             if (!System.IO.File.Exists(strFFMpeg))
             {
-                strErrMessage = "\\ffmpeg.exe".Replace("\\", "") + "ファイルがありません" + Environment.NewLine + "終了します";
+                strErrMessage = "ffmpeg.exeファイルがありません" + Environment.NewLine + "終了します";
                 return false;
             }
             if (!System.IO.File.Exists(Application.StartupPath + "\\KD.xml"))
             {
-                strErrMessage = "\\KD.xml".Replace("\\", "") + "ファイルがありません" + Environment.NewLine + "終了します";
+                strErrMessage = "KD.xmlファイルがありません" + Environment.NewLine + "終了します";
                 return false;
             }
             return true;
@@ -61,7 +61,7 @@ namespace KeiDo.Library
         {
             if (!System.IO.File.Exists(Application.StartupPath + "\\ReadMe.txt"))
             {
-                strErrMessage = "\\ReadMe.txt".Replace("\\", "") + "ファイルがありません" + Environment.NewLine + "終了します";
+                strErrMessage = "ReadMe.txtファイルがありません" + Environment.NewLine + "終了します";
                 return false;
             }
             return true;
@@ -991,7 +991,7 @@ namespace KeiDo.Library
             }
             catch (Exception exError)
             {
-                strErrMessage = "\\ReadMe.txt".Replace("\\", "") + Environment.NewLine + exError.Message;
+                strErrMessage = "ReadMe.txt" + Environment.NewLine + exError.Message;
                 return false;
             }
             return true;
