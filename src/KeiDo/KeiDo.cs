@@ -560,8 +560,8 @@ namespace KeiDo
 		/// </summary>
 		private void trackBarPreviewSet()
 		{
-			int	iRes	=	trackBarPreview.Value + 1;
-			string	strFile	=	Application.StartupPath + "\\temp\\" + iRes.ToString("00000") + ".jpg";
+			int	iNum	=	trackBarPreview.Value + 1;
+			string	strFile	=	Application.StartupPath + "\\temp\\" + iNum.ToString("00000") + ".jpg";
 			PreviewFunc(strFile);
 			toolTipKD.SetToolTip(trackBarPreview, "00:00:" + trackBarPreview.Value.ToString("00"));
 		}

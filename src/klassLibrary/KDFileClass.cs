@@ -474,7 +474,7 @@ namespace KeiDo.Library
             ref string strErrMessage)
         {
             //返り値
-            int iRetrun = 0;
+            int iReturn = 0;
 
             //二回変換をリビルド
             string[] passFiles;
@@ -515,17 +515,17 @@ namespace KeiDo.Library
                     System.IO.File.Delete(stcParam.strOutput.Replace("\"",""));
                 }
 
-                iRetrun = FFMpegExe(stcParam, worker, bDebug, ref strErrMessage);
+                iReturn = FFMpegExe(stcParam, worker, bDebug, ref strErrMessage);
 
                 //2pass変換をしなかった場合、1回目が失敗した場合
-                if (stcParam.str12Pass == "" || iRetrun != 0)
+                if (stcParam.str12Pass == "" || iReturn != 0)
                 {
-                    return iRetrun;
+                    return iReturn;
                 }
                 //二回目の変換の処理
                 stcParam.str12Pass = "-pass 2 -passlogfile passFile";
                 
-                iRetrun = FFMpegExe(stcParam, worker, bDebug, ref strErrMessage);
+                iReturn = FFMpegExe(stcParam, worker, bDebug, ref strErrMessage);
                 //次のファイルは再び1回目から
                 stcParam.str12Pass = "-pass 1 -passlogfile passFile";
 
@@ -541,7 +541,7 @@ namespace KeiDo.Library
                 strErrMessage = exError.Message;
                 return 49;
             }
-            return iRetrun;
+            return iReturn;
         }
         
         //本当の処理
@@ -551,7 +551,7 @@ namespace KeiDo.Library
             ref string strErrMessage)
         {
             //返り値
-            int iRetrun = 0;
+            int iReturn = 0;
 
             //プロセス指定
             Process  process = new  Process();
@@ -698,13 +698,13 @@ namespace KeiDo.Library
             if (process.ExitCode != 0)
             {
                 strErrMessage = "変換できませんでした（終了コード：" + process.ExitCode + "）";
-                iRetrun = 49;
+                iReturn = 49;
             }
             //不要になったリソースを解放
             process.Close();
 
 
-            return iRetrun;
+            return iReturn;
         }
 
         //DataGridViewの初期化
@@ -870,7 +870,7 @@ namespace KeiDo.Library
                  //Stream#0.1
                 if ((iLoc = line.IndexOf("Audio")) != -1)
                 {
-                    string strAudioLine = line.Substring(iLoc+"Video".Length+2);
+                    string strAudioLine = line.Substring(iLoc+"Audio".Length+2);
                     string[] strElement = strAudioLine.Split(',');
 
                         if (strElement.Length >= 3)
@@ -928,7 +928,7 @@ namespace KeiDo.Library
         /***************************************************************************************
         * 処理概要：ffmpeg.exeのビルドとバージョン情報の取得
         **************************************************************************************/
-        public int ffmpegVersion(ref string strVersion, ref string strErrMEssage)
+        public int ffmpegVersion(ref string strVersion, ref string strErrMessage)
         {
 
             //返り値
@@ -976,7 +976,7 @@ namespace KeiDo.Library
             }
             catch (Exception exError)
             {
-                strErrMEssage = exError.Message;
+                strErrMessage = exError.Message;
                 iReturn = 1024;
 
                 return iReturn;
