@@ -245,12 +245,12 @@ namespace KeiDo
 				}
 
 				string						strKillFile		=	Application.StartupPath + "\\ffmpeg.exe";
-				Process[]					prossCheck		=	Process.GetProcessesByName("ffmpeg");
-				foreach(Process prossFF in prossCheck)
+				Process[]					processCheck	=	Process.GetProcessesByName("ffmpeg");
+				foreach(Process processFF in processCheck)
 				{
-					if(prossFF.MainModule.FileName == strKillFile)
+					if(processFF.MainModule.FileName == strKillFile)
 					{
-						prossFF.Kill();
+						processFF.Kill();
 					}
 				}
 			}
@@ -887,12 +887,12 @@ namespace KeiDo
 				else
 				{
 					string						strKillFile		=	Application.StartupPath + "\\ffmpeg.exe";
-					Process[]					prossCheck		=	Process.GetProcessesByName("ffmpeg");
-					foreach (Process prossFF in prossCheck)
+					Process[]					processCheck	=	Process.GetProcessesByName("ffmpeg");
+					foreach (Process processFF in processCheck)
 					{
-						if (prossFF.MainModule.FileName == strKillFile)
+						if (processFF.MainModule.FileName == strKillFile)
 						{
-							prossFF.Kill();
+							processFF.Kill();
 						}
 					}
 
