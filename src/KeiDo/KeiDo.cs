@@ -170,7 +170,6 @@ namespace KeiDo
 		/// <param name="LdictValue"></param>
 		private void OptionSetFunc(List<Dictionary<string,string>> LdictValue )
 		{
-			Dictionary<string,string>	dictValue	=new Dictionary<string, string>();
 			int							iX			=-1;
 			int							iY			=-1;
 			int							iXS			=-1;
@@ -233,7 +232,6 @@ namespace KeiDo
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			KDXMLClass								kdXml			=	new KDXMLClass();
-			List<string>							lstValue		=	new List<string>();
 			Dictionary<string,string>				dictValue		=	new Dictionary<string, string>();
 
 			if(backgroundWorkerKD.IsBusy)
@@ -491,7 +489,6 @@ namespace KeiDo
 		/// </summary>
 		private void PreviewCreate()
 		{
-			KDFileClass						kdFile			=	new KDFileClass();
 			DataGridViewRow					dRow;
 			string							strFile;
 			int								iRes			=	0;
@@ -599,7 +596,6 @@ namespace KeiDo
 			int				iRes			=	0;
 			int				iMaxLong		=	0;
 			List<Dictionary<string, string>>	LdictValue	=	new List<Dictionary<string,string>>();
-			Dictionary<string,string>			dictValue	=	new Dictionary<string,string>();
 			string								strError	=	"";
 			string								strInput	=	"";
 
