@@ -499,7 +499,7 @@ namespace KeiDo
 			}
 
 			dRow		=	dataGridViewInput.SelectedRows[0];
-			strFile		=	dRow.Cells["columnName"].Value.ToString();
+			strFile		=	dRow.Cells["ColumnName"].Value.ToString();
 
 			iRes		=	InputFilePreviewCreate(strFile);
 			if (iRes != 0)
